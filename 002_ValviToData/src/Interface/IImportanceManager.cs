@@ -1,0 +1,9 @@
+namespace ValviTo.Interface {
+    using System.Collections.Generic;
+
+    public interface IImportanceManager
+    {
+        ICollection<IImportance> GetAll();
+        IImportance GetById(int? id);
+    }
+}

@@ -1,0 +1,7 @@
+namespace ValviTo.Interface {
+    public interface IQuestionStatus
+    {
+        int? Id { get; set; }
+        string Name { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace ValviTo.Interface {
+    using System.Collections.Generic;
+
+    public interface IQuestionStatusManager
+    {
+        ICollection<IQuestionStatus> GetAll();
+        IQuestionStatus GetById(int? id);
+    }
+}
