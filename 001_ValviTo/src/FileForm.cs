@@ -51,6 +51,7 @@ namespace ValviTo
         public FileForm()
         {
             InitializeComponent();
+            Program.OnEdit(this, fileBindingSource, OnDataChanged);
         }
         /// <summary>
         /// Save and Reload always start disabled; OnDataChanged enables them after an edit.

@@ -24,6 +24,23 @@ namespace ValviTo
         }
 
         /// <summary>
+        /// Calls the handler whenever a control under the parent writes an edit to the source's
+        /// current item. The editor forms enable Save on CurrentItemChanged, which Mono's
+        /// BindingSource does not raise for such writes.
+        /// </summary>
+        internal static void OnEdit(Control parent, BindingSource source, EventHandler handler)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                foreach (Binding binding in control.DataBindings)
+                {
+                    if (binding.DataSource == source) binding.Parse += (sender, e) => handler(sender, e);
+                }
+                OnEdit(control, source, handler);
+            }
+        }
+
+        /// <summary>
         /// 应用程序的主入口点。
         /// </summary>
         [STAThread]

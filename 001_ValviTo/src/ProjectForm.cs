@@ -48,6 +48,7 @@ namespace ValviTo
         public ProjectForm()
         {
             InitializeComponent();
+            Program.OnEdit(this, projectBindingSource, OnDataChanged);
             // One user list per form; it feeds both the executor and the creator combos.
             userBindingSource.DataSource = Program.DataCenter.UserManager.GetAll();
         }

@@ -88,9 +88,13 @@ namespace ValviTo
 
         private void OnRefreshData()
         {
-            // Not wrapped in SuspendBinding: under Mono, ResumeBinding does not push the new current
-            // project to the questions panel, which binds ProjectId to it.
+            // The questions panel binds ProjectId to the current item, so binding is held until
+            // the new list is in place. Under Mono ResumeBinding pushes nothing to the bound
+            // controls; ResetBindings does.
+            projectBindingSource.SuspendBinding();
             projectBindingSource.DataSource = Program.DataCenter.ProjectManager.GetAll();
+            projectBindingSource.ResumeBinding();
+            projectBindingSource.ResetBindings(false);
         }
 
         private void OnRefreshData(object sender, EventArgs e)

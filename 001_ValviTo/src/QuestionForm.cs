@@ -415,6 +415,7 @@ namespace ValviTo
         public QuestionForm()
         {
             InitializeComponent();
+            Program.OnEdit(this, questionBindingSource, OnDataChanged);
             questionStatusBindingSource.DataSource = Program.DataCenter.QuestionStatusManager.GetAll();
             userBindingSource.DataSource = Program.DataCenter.UserManager.GetAll();
         }

@@ -10,6 +10,7 @@ namespace ValviTo {
 
         public SolutionForm() {
             InitializeComponent();
+            Program.OnEdit(this, solutionBindingSource, OnDataChanged);
             // These replace the type-only schemas set by the designer with the real lists, so the
             // status, executor and creator combo boxes can map Ids to names.
             solutionStatusBindingSource.DataSource = Program.DataCenter.SolutionStatusManager.GetAll();

@@ -61,6 +61,7 @@ namespace ValviTo
         public TaskForm(Int32? questionId, Int32? solutionId)
         {
             InitializeComponent();
+            Program.OnEdit(this, taskBindingSource, OnDataChanged);
             _QuestionId = questionId;
             _SolutionId = solutionId;
             // The user and importance lists are loaded before any task is bound so the combo boxes

@@ -1,6 +1,6 @@
 // Stand-in for DevExpress: the grid control and its views, built on the Windows Forms DataGridView.
-// The grid shows the rows of its DataSource (a BindingSource) and uses that list's currency manager,
-// so focusing a row moves the BindingSource's current item.
+// The grid shows the items of its DataSource (a BindingSource), and focusing a row moves the
+// BindingSource's current item.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -17,13 +17,18 @@ namespace DevExpress.XtraGrid
 {
     public enum ColumnFilterMode { Value, DisplayText }
 
+    /// <summary>
+    /// The grid's rows are unbound: it keeps one row for each item of its BindingSource, shows
+    /// each cell from the item, and keeps its current row and the BindingSource's position in step.
+    /// </summary>
     public class GridControl : DataGridView, ISupportInitialize
     {
         private BaseView _MainView;
+        private BindingSource _DataSource;
+        private bool _Moving;
 
         public GridControl()
         {
-            AutoGenerateColumns = false;
             ReadOnly = true;
             AllowUserToAddRows = false;
             AllowUserToDeleteRows = false;
@@ -38,6 +43,26 @@ namespace DevExpress.XtraGrid
         public ItemCollection<BaseView> ViewCollection { get; } = new ItemCollection<BaseView>();
 
         /// <summary>
+        /// The BindingSource whose items are the rows.
+        /// </summary>
+        public new object DataSource
+        {
+            get { return _DataSource; }
+            set
+            {
+                if (_DataSource != null)
+                {
+                    _DataSource.ListChanged -= OnListChanged;
+                    _DataSource.PositionChanged -= OnPositionChanged;
+                }
+                _DataSource = (BindingSource)value;
+                _DataSource.ListChanged += OnListChanged;
+                _DataSource.PositionChanged += OnPositionChanged;
+                ShowRows();
+            }
+        }
+
+        /// <summary>
         /// The view whose columns the grid shows.
         /// </summary>
         public BaseView MainView
@@ -47,16 +72,6 @@ namespace DevExpress.XtraGrid
             {
                 _MainView = value;
                 ShowColumns();
-                OnFocusedRowChanged();
-            }
-        }
-
-        internal CurrencyManager RowManager
-        {
-            get
-            {
-                return DataSource == null || BindingContext == null ? null
-                    : BindingContext[DataSource, DataMember] as CurrencyManager;
             }
         }
 
@@ -68,10 +83,11 @@ namespace DevExpress.XtraGrid
         }
 
         /// <summary>
-        /// Shows the visible columns of the main view in VisibleIndex order.
+        /// Shows the visible columns of the main view in VisibleIndex order, then the rows.
         /// </summary>
         private void ShowColumns()
         {
+            Rows.Clear();
             Columns.Clear();
             GridView view = _MainView as GridView;
             if (view == null) return;
@@ -85,10 +101,40 @@ namespace DevExpress.XtraGrid
                     Tag = column,
                 });
             }
+            ShowRows();
+        }
+
+        private void ShowRows()
+        {
+            _Moving = true;
+            RowCount = _DataSource == null || ColumnCount == 0 ? 0 : _DataSource.Count;
+            Invalidate();
+            ShowPosition();
+            _Moving = false;
+            OnFocusedRowChanged();
+        }
+
+        private void ShowPosition()
+        {
+            int position = _DataSource == null ? -1 : _DataSource.Position;
+            if (position >= 0 && position < RowCount) CurrentCell = Rows[position].Cells[0];
+        }
+
+        private void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            ShowRows();
+        }
+
+        private void OnPositionChanged(object sender, EventArgs e)
+        {
+            _Moving = true;
+            ShowPosition();
+            _Moving = false;
+            OnFocusedRowChanged();
         }
 
         /// <summary>
-        /// The columns are unbound: each cell shows the FieldName property of its row's object.
+        /// Each cell shows the FieldName property of its row's item.
         /// </summary>
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
@@ -103,16 +149,14 @@ namespace DevExpress.XtraGrid
             }
         }
 
+        /// <summary>
+        /// A row the user focuses becomes the BindingSource's current item.
+        /// </summary>
         protected override void OnCurrentCellChanged(EventArgs e)
         {
             base.OnCurrentCellChanged(e);
-            OnFocusedRowChanged();
-        }
-
-        protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
-        {
-            base.OnDataBindingComplete(e);
-            OnFocusedRowChanged();
+            if (_Moving || CurrentCell == null || _DataSource == null) return;
+            _DataSource.Position = CurrentCell.RowIndex;
         }
 
         protected override void OnDoubleClick(EventArgs e)
@@ -184,7 +228,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             get
             {
-                CurrencyManager rows = GridControl?.RowManager;
+                BindingSource rows = GridControl?.DataSource as BindingSource;
                 return rows == null ? 0 : rows.Count;
             }
         }
@@ -194,8 +238,8 @@ namespace DevExpress.XtraGrid.Views.Base
         /// </summary>
         public object GetRow(int rowHandle)
         {
-            CurrencyManager rows = GridControl?.RowManager;
-            return rows != null && rowHandle >= 0 && rowHandle < rows.Count ? rows.List[rowHandle] : null;
+            BindingSource rows = GridControl?.DataSource as BindingSource;
+            return rows != null && rowHandle >= 0 && rowHandle < rows.Count ? rows[rowHandle] : null;
         }
 
         void ISupportInitialize.BeginInit() { }
@@ -243,14 +287,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             get
             {
-                CurrencyManager rows = GridControl?.RowManager;
+                BindingSource rows = GridControl?.DataSource as BindingSource;
                 return rows == null ? -1 : rows.Position;
             }
             set
             {
-                CurrencyManager rows = GridControl?.RowManager;
+                BindingSource rows = GridControl?.DataSource as BindingSource;
                 if (rows != null) rows.Position = value;
-                OnFocusedRowChanged();
             }
         }
 
