@@ -18,6 +18,18 @@ namespace ValviTo.Tests
     {
         private static Exception _Failure;
 
+        static Ui()
+        {
+            // An exception in an event handler fails the test instead of opening an error dialog.
+            Application.ThreadException += (sender, e) => Fail(e.Exception);
+        }
+
+        private static void Fail(Exception exception)
+        {
+            _Failure = _Failure ?? exception;
+            foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToList()) form.Close();
+        }
+
         /// <summary>
         /// Runs the body on a new STA thread; a failure there, or in a dialog handler, fails the test.
         /// </summary>
@@ -33,7 +45,8 @@ namespace ValviTo.Tests
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
             thread.Start();
-            Assert.True(thread.Join(TimeSpan.FromSeconds(60)), "the UI test did not finish");
+            Assert.True(thread.Join(TimeSpan.FromSeconds(60)), "the UI test did not finish; open: " +
+                string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + " '" + f.Text + "' " + Message(f))));
             if (_Failure != null) throw new Exception("UI test failed", _Failure);
         }
 
@@ -56,8 +69,7 @@ namespace ValviTo.Tests
                 }
                 catch (Exception exception)
                 {
-                    _Failure = _Failure ?? exception;
-                    foreach (Form each in Application.OpenForms.Cast<Form>().Reverse().ToList()) each.Close();
+                    Fail(exception);
                 }
             };
             timer.Start();
@@ -72,10 +84,15 @@ namespace ValviTo.Tests
             List<string> messages = new List<string>();
             When<Form>(box =>
             {
-                messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                messages.Add(Message(box));
                 Controls(box).OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
             });
             return messages;
+        }
+
+        private static string Message(Form box)
+        {
+            return (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(box);
         }
 
         private static IEnumerable<Control> Controls(Control parent)

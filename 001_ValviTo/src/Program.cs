@@ -25,8 +25,8 @@ namespace ValviTo
 
         /// <summary>
         /// Calls the handler whenever a control under the parent writes an edit to the source's
-        /// current item. The editor forms enable Save on CurrentItemChanged, which Mono's
-        /// BindingSource does not raise for such writes.
+        /// current item as it changes. The editor forms enable Save on CurrentItemChanged, which
+        /// Mono's BindingSource does not raise for such writes.
         /// </summary>
         internal static void OnEdit(Control parent, BindingSource source, EventHandler handler)
         {
@@ -34,7 +34,10 @@ namespace ValviTo
             {
                 foreach (Binding binding in control.DataBindings)
                 {
-                    if (binding.DataSource == source) binding.Parse += (sender, e) => handler(sender, e);
+                    if (binding.DataSource == source && binding.DataSourceUpdateMode == DataSourceUpdateMode.OnPropertyChanged)
+                    {
+                        binding.Parse += (sender, e) => handler(sender, e);
+                    }
                 }
                 OnEdit(control, source, handler);
             }

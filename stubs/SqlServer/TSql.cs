@@ -1,5 +1,7 @@
 // Stand-in for SQL Server: turns the few T-SQL forms the program and its schema use into SQLite.
+using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text;
 using System.Text.RegularExpressions;
 
@@ -22,11 +24,21 @@ namespace SqlServerStandIn
             {
                 string text = match.Value;
                 if (text.StartsWith("'")) return text;
-                if (match.Groups[1].Success) return match.Groups[1].Value;
+                if (match.Groups[1].Success) return Date(match.Groups[1].Value);
                 if (text.Length == 1) return "";
                 if (text.StartsWith("@@")) return "last_insert_rowid()";
                 return "INTEGER PRIMARY KEY AUTOINCREMENT";
             });
+        }
+
+        /// <summary>
+        /// A DATETIME literal; like SQL Server, refuses dates before 1753.
+        /// </summary>
+        private static string Date(string literal)
+        {
+            if (DateTime.Parse(literal.Trim('\''), CultureInfo.InvariantCulture).Year < 1753)
+                throw new FormatException("The conversion of a varchar data type to a datetime data type resulted in an out-of-range value.");
+            return literal;
         }
 
         /// <summary>

@@ -179,25 +179,23 @@ namespace SqlServerStandIn
         {
             int headers = BitConverter.ToInt32(batch, 0);
             string sql = Encoding.Unicode.GetString(batch, headers, batch.Length - headers);
-            var statements = TSql.Split(TSql.Translate(sql));
             MemoryStream reply = new MemoryStream();
             lock (_Database)
             {
-                for (int i = 0; i < statements.Count; i++)
+                try
                 {
-                    ushort more = i < statements.Count - 1 ? DoneMore : (ushort)0;
-                    try
+                    var statements = TSql.Split(TSql.Translate(sql));
+                    for (int i = 0; i < statements.Count; i++)
                     {
-                        byte[] result = Run(statements[i], more);
+                        byte[] result = Run(statements[i], i < statements.Count - 1 ? DoneMore : (ushort)0);
                         reply.Write(result, 0, result.Length);
                     }
-                    catch (Exception exception)
-                    {
-                        Error(reply, exception.Message);
-                        byte[] done = Done(DoneError, 0);
-                        reply.Write(done, 0, done.Length);
-                        break;
-                    }
+                }
+                catch (Exception exception)
+                {
+                    Error(reply, exception.Message);
+                    byte[] done = Done(DoneError, 0);
+                    reply.Write(done, 0, done.Length);
                 }
             }
             return reply.ToArray();
