@@ -186,6 +186,8 @@ namespace ValviTo
                 solutionBindingSource.Clear();
             }
             solutionBindingSource.ResumeBinding();
+            // Under Mono ResumeBinding pushes nothing to the tasks panel; ResetBindings does.
+            solutionBindingSource.ResetBindings(false);
         }
 
         /// <summary>
