@@ -46,7 +46,7 @@ namespace ValviTo.Tests
             thread.IsBackground = true;
             thread.Start();
             Assert.True(thread.Join(TimeSpan.FromSeconds(60)), "the UI test did not finish; open: " +
-                string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + " '" + f.Text + "' " + Message(f))));
+                string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + " '" + f.Text + "' " + Message(f))) + "; " + _Failure);
             if (_Failure != null) throw new Exception("UI test failed", _Failure);
         }
 

@@ -62,6 +62,11 @@ namespace ValviTo
         {
             InitializeComponent();
             Program.OnEdit(this, taskBindingSource, OnDataChanged);
+            // Mono's binding cannot turn a NumericUpDown's decimal into the task's int?; hand it an int.
+            foreach (NumericUpDown upDown in new[] { levelNumericUpDown, progressNumericUpDown })
+            {
+                upDown.DataBindings["Value"].Parse += (sender, e) => e.Value = Convert.ToInt32(e.Value);
+            }
             _QuestionId = questionId;
             _SolutionId = solutionId;
             // The user and importance lists are loaded before any task is bound so the combo boxes

@@ -25,6 +25,12 @@ namespace DevExpress.XtraEditors
             ShowCheckBox = true;
             Checked = false;
             Format = DateTimePickerFormat.Short;
+            // A cleared date reaches the bound property as null, not as DBNull.
+            DataBindings.CollectionChanged += (sender, e) =>
+            {
+                Binding binding = e.Element as Binding;
+                if (binding != null) binding.DataSourceNullValue = null;
+            };
         }
 
         public RepositoryItemDateEdit Properties { get; } = new RepositoryItemDateEdit();
