@@ -152,6 +152,17 @@ namespace ValviTo.Tests
         }
 
         [Fact]
+        public void SaveFailsWhenTheServerRefusesTheRow()
+        {
+            IProject project = Data.ProjectManager.New();
+            project.Name_Buffer = "Too old";
+            project.CreateDate = new DateTime(1700, 1, 1);
+            Assert.False(Data.ProjectManager.Save(project));
+            Assert.Null(project.Id);
+            Assert.DoesNotContain(Data.ProjectManager.GetAll(), p => p.Name == "Too old");
+        }
+
+        [Fact]
         public void TaskManagerHandsBackTheSameTaskForTheSameId()
         {
             ITask task = Data.TaskManager.New();

@@ -120,7 +120,7 @@ namespace ValviTo
             if (file != null)
             {
                 file.Reset();
-                fileBindingSource.ResetCurrentItem();
+                fileBindingSource.ResetBindings(false);
                 saveToolStripButton.Enabled = false;
                 cancelChangesToolStripButton.Enabled = false;
             }

@@ -128,7 +128,7 @@ namespace ValviTo
             {
                 // Reset runs before the binding refresh so the controls show the reverted values.
                 project.Reset();
-                projectBindingSource.ResetCurrentItem();
+                projectBindingSource.ResetBindings(false);
                 saveToolStripButton.Enabled = false;
                 cancelChangesToolStripButton.Enabled = false;
             }

@@ -515,8 +515,8 @@ namespace ValviTo
             if (question != null)
             {
                 question.Reset();
-                questionBindingSource.ResetCurrentItem();
-                // Set after ResetCurrentItem, which raises CurrentItemChanged. OnDataChanged would
+                questionBindingSource.ResetBindings(false);
+                // Set after ResetBindings, which raises CurrentItemChanged. OnDataChanged would
                 // otherwise turn both buttons back on.
                 saveToolStripButton.Enabled = false;
                 cancelChangesToolStripButton.Enabled = false;

@@ -138,7 +138,7 @@ namespace ValviTo {
                 solution.Reset();
                 // This raises CurrentItemChanged, which may re-enable Save, so the buttons are
                 // disabled only after it.
-                solutionBindingSource.ResetCurrentItem();
+                solutionBindingSource.ResetBindings(false);
                 saveToolStripButton.Enabled = false;
                 cancelChangesToolStripButton.Enabled = false;
             }

@@ -170,7 +170,7 @@ namespace ValviTo
                 task.Reset();
                 // The reset can raise CurrentItemChanged, which runs OnDataChanged, so the buttons
                 // are cleared afterwards.
-                this.taskBindingSource.ResetCurrentItem();
+                this.taskBindingSource.ResetBindings(false);
                 this.saveToolStripButton.Enabled = false;
                 this.cancelChangesToolStripButton.Enabled = false;
             }
