@@ -18,7 +18,7 @@ namespace DevExpress.XtraEditors
     /// </summary>
     public class DateEdit : DateTimePicker
     {
-        private bool _Updating;
+        private object _Reported;
 
         public DateEdit()
         {
@@ -41,8 +41,6 @@ namespace DevExpress.XtraEditors
             get { return Checked ? (object)Value : null; }
             set
             {
-                object old = EditValue;
-                _Updating = true;
                 if (value is DateTime)
                 {
                     Value = (DateTime)value;
@@ -52,22 +50,40 @@ namespace DevExpress.XtraEditors
                 {
                     Checked = false;
                 }
-                _Updating = false;
-                if (!Equals(old, EditValue)) OnEditValueChanged(EventArgs.Empty);
+                OnEdited();
             }
         }
 
         public event EventHandler EditValueChanged;
 
-        protected virtual void OnEditValueChanged(EventArgs e)
+        /// <summary>
+        /// Raises EditValueChanged when EditValue differs from the one last reported.
+        /// </summary>
+        private void OnEdited()
         {
-            EditValueChanged?.Invoke(this, e);
+            object value = EditValue;
+            if (Equals(value, _Reported)) return;
+            _Reported = value;
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
         protected override void OnValueChanged(EventArgs eventargs)
         {
             base.OnValueChanged(eventargs);
-            if (!_Updating) OnEditValueChanged(eventargs);
+            OnEdited();
+        }
+
+        // Mono's picker raises no ValueChanged when its check box is clicked or toggled by a key.
+        protected override void OnMouseUp(MouseEventArgs mevent)
+        {
+            base.OnMouseUp(mevent);
+            OnEdited();
+        }
+
+        protected override void OnKeyUp(KeyEventArgs e)
+        {
+            base.OnKeyUp(e);
+            OnEdited();
         }
     }
 }
