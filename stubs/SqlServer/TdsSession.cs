@@ -187,7 +187,7 @@ namespace SqlServerStandIn
                     var statements = TSql.Split(TSql.Translate(sql));
                     for (int i = 0; i < statements.Count; i++)
                     {
-                        byte[] result = Run(statements[i], i < statements.Count - 1 ? DoneMore : (ushort)0);
+                        byte[] result = RunStatement(statements[i], i < statements.Count - 1 ? DoneMore : (ushort)0);
                         reply.Write(result, 0, result.Length);
                     }
                 }
@@ -201,7 +201,7 @@ namespace SqlServerStandIn
             return reply.ToArray();
         }
 
-        private byte[] Run(string statement, ushort more)
+        private byte[] RunStatement(string statement, ushort more)
         {
             MemoryStream result = new MemoryStream();
             using (SqliteCommand command = _Database.CreateCommand())
