@@ -18,6 +18,12 @@ namespace ValviTo.Tests
     {
         private static Exception _Failure;
 
+        /// <summary>
+        /// The forms that the handlers met. A dialog that the program leaves undisposed is disposed
+        /// here, on its own thread, rather than by Mono's finalizer at exit, which crashes.
+        /// </summary>
+        private static readonly List<Form> _Met = new List<Form>();
+
         static Ui()
         {
             // An exception in an event handler fails the test instead of opening an error dialog.
@@ -40,7 +46,8 @@ namespace ValviTo.Tests
             {
                 try { body(); }
                 catch (Exception exception) { _Failure = _Failure ?? exception; }
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
+                foreach (Form form in Application.OpenForms.Cast<Form>().Concat(_Met).ToList()) form.Dispose();
+                _Met.Clear();
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
@@ -63,6 +70,7 @@ namespace ValviTo.Tests
                 T form = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible && !open.Contains(f));
                 if (form == null) return;
                 timer.Dispose();
+                _Met.Add(form);
                 try
                 {
                     action(form);
