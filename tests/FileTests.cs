@@ -29,9 +29,7 @@ namespace ValviTo.Tests
                 Ui.When<FileForm>(form =>
                 {
                     Assert.Equal("spec.doc", Ui.Field<TextBox>(form, "fileNameTextBox").Text);
-                    Ui.Field<TextBox>(form, "nameTextBox").Text = "Spec v2";
-                    Ui.Click(form, "saveToolStripButton");
-                    Ui.Click(form, "closeToolStripButton");
+                    Ui.SaveAndClose(form, "Spec v2");
                 });
                 Ui.Click(panel, "modifyToolStripButton");
                 Ui.Click(panel, "refreshToolStripButton");

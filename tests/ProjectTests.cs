@@ -12,23 +12,13 @@ namespace ValviTo.Tests
             Ui.Run(() =>
             {
                 ProjectUserControl panel = Ui.Show(new ProjectUserControl());
-                Ui.When<ProjectForm>(form =>
-                {
-                    Ui.Field<TextBox>(form, "nameTextBox").Text = "Panel project";
-                    Ui.Click(form, "saveToolStripButton");
-                    Ui.Click(form, "closeToolStripButton");
-                });
+                Ui.When<ProjectForm>(form => Ui.SaveAndClose(form, "Panel project"));
                 Ui.Click(panel, "newProjectToolStripButton");
                 Assert.Contains(Ui.Rows(panel, "projectGridControl"), r => r.StartsWith("Panel project|" + System.Environment.UserName + "|"));
 
                 var grid = Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(panel, "projectGridView");
                 grid.FocusedRowHandle = Ui.Rows(panel, "projectGridControl").FindIndex(r => r.StartsWith("Panel project|"));
-                Ui.When<ProjectForm>(form =>
-                {
-                    Ui.Field<TextBox>(form, "nameTextBox").Text = "Renamed project";
-                    Ui.Click(form, "saveToolStripButton");
-                    Ui.Click(form, "closeToolStripButton");
-                });
+                Ui.When<ProjectForm>(form => Ui.SaveAndClose(form, "Renamed project"));
                 Ui.Click(panel, "modifyToolStripButton");
                 Assert.Contains(Ui.Rows(panel, "projectGridControl"), r => r.StartsWith("Renamed project|"));
 

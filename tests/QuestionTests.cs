@@ -9,15 +9,10 @@ namespace ValviTo.Tests
     {
         private static readonly string User = System.Environment.UserName;
 
-        /// <summary>
-        /// Fills a question form's name and serial, saves it and closes it.
-        /// </summary>
-        internal static void SaveAndClose(QuestionForm form, string serial, string name)
+        private static void SaveAndClose(QuestionForm form, string serial, string name)
         {
             Ui.Field<TextBox>(form, "serialTextBox").Text = serial;
-            Ui.Field<TextBox>(form, "nameTextBox").Text = name;
-            Ui.Click(form, "saveToolStripButton");
-            Ui.Click(form, "closeToolStripButton");
+            Ui.SaveAndClose(form, name);
         }
 
         [Fact]

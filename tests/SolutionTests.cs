@@ -10,13 +10,6 @@ namespace ValviTo.Tests
     {
         private static readonly string User = System.Environment.UserName;
 
-        private static void SaveAndClose(Form form, string name)
-        {
-            Ui.Field<TextBox>(form, "nameTextBox").Text = name;
-            Ui.Click(form, "saveToolStripButton");
-            Ui.Click(form, "closeToolStripButton");
-        }
-
         [Fact]
         public void SolutionsOfAQuestionAreManagedAndTheChosenOneListsItsTasks()
         {
@@ -33,22 +26,22 @@ namespace ValviTo.Tests
                         Ui.Field<TextBox>(solution, "serialTextBox").Text = "S-1";
                         Ui.Field<ComboBox>(solution, "statusComboBox").SelectedValue = 1;
                         Ui.Field<RichTextBox>(solution, "descriptionRichTextBox").Text = "How it is done";
-                        SaveAndClose(solution, "First solution");
+                        Ui.SaveAndClose(solution, "First solution");
                     });
                     Ui.Click(solutions, "addSolutionToolStripButton");
-                    Ui.When<SolutionForm>(solution => SaveAndClose(solution, "Second solution"));
+                    Ui.When<SolutionForm>(solution => Ui.SaveAndClose(solution, "Second solution"));
                     Ui.Click(solutions, "addSolutionToolStripButton");
                     Assert.Equal(new[] { "S-1|First solution|" + User, "|Second solution|" + User }, Ui.Rows(solutions, "solutionGridControl"));
 
                     grid.FocusedRowHandle = 0;
                     Assert.Equal(question.Id, tasks.QuestionId);
-                    Ui.When<TaskForm>(task => SaveAndClose(task, "Linked task"));
+                    Ui.When<TaskForm>(task => Ui.SaveAndClose(task, "Linked task"));
                     Ui.Click(tasks, "newToolStripButton");
                     Assert.Equal(new[] { "|Linked task|" + User }, Ui.Rows(tasks, "taskGridControl"));
                     grid.FocusedRowHandle = 1;
                     Assert.Empty(Ui.Rows(tasks, "taskGridControl"));
 
-                    Ui.When<SolutionForm>(solution => SaveAndClose(solution, "Second, renamed"));
+                    Ui.When<SolutionForm>(solution => Ui.SaveAndClose(solution, "Second, renamed"));
                     Ui.Click(solutions, "modifyToolStripButton");
                     Ui.Answer("Yes");
                     Ui.Click(solutions, "deleteToolStripButton");

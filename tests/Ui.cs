@@ -131,6 +131,16 @@ namespace ValviTo.Tests
         }
 
         /// <summary>
+        /// Types a name into an editor form, saves it and closes it, as the user does.
+        /// </summary>
+        public static void SaveAndClose(Form form, string name)
+        {
+            Field<TextBox>(form, "nameTextBox").Text = name;
+            Click(form, "saveToolStripButton");
+            Click(form, "closeToolStripButton");
+        }
+
+        /// <summary>
         /// The text that each row of a grid shows, its cells joined by "|".
         /// </summary>
         public static List<string> Rows(object owner, string grid)
