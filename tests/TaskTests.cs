@@ -27,8 +27,14 @@ namespace ValviTo.Tests
                     Ui.Field<DateEdit>(form, "startDateEdit").EditValue = start;
                     Ui.Field<DateEdit>(form, "deadLineDateEdit").EditValue = deadLine;
                     Ui.Field<ComboBox>(form, "importanceComboBox").SelectedValue = 3;
-                    Ui.Field<NumericUpDown>(form, "levelNumericUpDown").Value = 2;
-                    Ui.Field<NumericUpDown>(form, "progressNumericUpDown").Value = 50;
+                    // Typed as a user does: into the focused box, taken when the focus moves on.
+                    foreach (var typed in new[] { Tuple.Create("levelNumericUpDown", "2"), Tuple.Create("progressNumericUpDown", "50") })
+                    {
+                        NumericUpDown upDown = Ui.Field<NumericUpDown>(form, typed.Item1);
+                        upDown.Select();
+                        upDown.Text = typed.Item2;
+                    }
+                    Ui.Field<RichTextBox>(form, "logRichTextBox").Select();
                     Ui.Field<RichTextBox>(form, "logRichTextBox").Text = "Started";
                     Ui.Field<RichTextBox>(form, "descriptionRichTextBox").Text = "Quarterly";
                     Ui.Click(form, "saveToolStripButton");
@@ -47,6 +53,8 @@ namespace ValviTo.Tests
                 Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(panel, "taskGridView").FocusedRowHandle = Ui.Rows(panel, "taskGridControl").IndexOf(row);
                 Ui.When<TaskForm>(form =>
                 {
+                    Assert.Equal("2", Ui.Field<NumericUpDown>(form, "levelNumericUpDown").Text);
+                    Assert.Equal("50", Ui.Field<NumericUpDown>(form, "progressNumericUpDown").Text);
                     Ui.Field<NumericUpDown>(form, "progressNumericUpDown").Value = 100;
                     Ui.Field<DateEdit>(form, "startDateEdit").EditValue = null;
                     Ui.Click(form, "saveToolStripButton");

@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 using ValviTo.Interface;
 using ValviTo.Properties;
@@ -62,10 +63,16 @@ namespace ValviTo
         {
             InitializeComponent();
             Program.OnEdit(this, taskBindingSource, OnDataChanged);
-            // Mono's binding cannot turn a NumericUpDown's decimal into the task's int?; hand it an int.
+            // Mono's NumericUpDown: its binding cannot turn the decimal into the task's int?, so it is
+            // handed an int; right-aligned text is not drawn; tabbing in does not select the number,
+            // and a typed number is taken only on Enter, so both are done here as on Windows.
             foreach (NumericUpDown upDown in new[] { levelNumericUpDown, progressNumericUpDown })
             {
                 upDown.DataBindings["Value"].Parse += (sender, e) => e.Value = Convert.ToInt32(e.Value);
+                upDown.TextAlign = HorizontalAlignment.Left;
+                upDown.Enter += (sender, e) => upDown.Select(0, upDown.Text.Length);
+                upDown.Leave += (sender, e) => typeof(UpDownBase).GetMethod("ValidateEditText"
+                    , BindingFlags.Instance | BindingFlags.NonPublic).Invoke(upDown, null);
             }
             _QuestionId = questionId;
             _SolutionId = solutionId;
