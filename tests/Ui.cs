@@ -19,8 +19,9 @@ namespace ValviTo.Tests
         private static Exception _Failure;
 
         /// <summary>
-        /// The forms that the handlers met. A dialog that the program leaves undisposed is disposed
-        /// here, on its own thread, rather than by Mono's finalizer at exit, which crashes.
+        /// The forms that the handlers met. Any of them left undisposed (a message box, or a dialog
+        /// after a failure) is disposed here, on its own thread, rather than by Mono's finalizer at
+        /// exit, which crashes.
         /// </summary>
         private static readonly List<Form> _Met = new List<Form>();
 

@@ -159,6 +159,7 @@ namespace ValviTo
             {
                 file = form.File;
             }
+            form.Dispose();
             return file;
         }
         public static void View(IFile file)
@@ -167,6 +168,7 @@ namespace ValviTo
             form._ReadOnly = true;
             form.fileBindingSource.DataSource = file;
             form.ShowDialog();
+            form.Dispose();
         }
         public static void Modify(IFile file)
         {
@@ -174,6 +176,7 @@ namespace ValviTo
             form._ReadOnly = false;
             form.fileBindingSource.DataSource = file;
             form.ShowDialog();
+            form.Dispose();
         }
         #endregion Procedure
     }

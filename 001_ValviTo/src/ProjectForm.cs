@@ -51,6 +51,8 @@ namespace ValviTo
             Program.OnEdit(this, projectBindingSource, OnDataChanged);
             // One user list per form; it feeds both the executor and the creator combos.
             userBindingSource.DataSource = Program.DataCenter.UserManager.GetAll();
+            // The creator combo gets its own position over the list, so picking an executor leaves it.
+            creatorComboBox.DataSource = new BindingSource(userBindingSource.DataSource, null);
         }
         /// <summary>
         /// Save and Reload always start disabled; OnDataChanged enables them after an edit. Modify
@@ -173,6 +175,7 @@ namespace ValviTo
                     project = form.Project;
                 }
             }
+            form.Dispose();
             return project;
         }
         public static void View(IProject project)
@@ -181,6 +184,7 @@ namespace ValviTo
             form._ReadOnly = true;
             form.projectBindingSource.DataSource = project;
             form.ShowDialog();
+            form.Dispose();
         }
         /// <summary>
         /// Edits the caller's object directly; Reload and the "No" answer call Reset on it.
@@ -191,6 +195,7 @@ namespace ValviTo
             form._ReadOnly = false;
             form.projectBindingSource.DataSource = project;
             form.ShowDialog();
+            form.Dispose();
         }
         #endregion Procedure
     }

@@ -16,7 +16,8 @@ namespace ValviTo
         {
             InitializeComponent();
 
-            if (!DesignMode)
+            // DesignMode is not set yet in a constructor; the usage mode is.
+            if (System.ComponentModel.LicenseManager.UsageMode == System.ComponentModel.LicenseUsageMode.Runtime)
             {
                 userBindingSource.DataSource = Program.DataCenter.UserManager.GetAll();
             }

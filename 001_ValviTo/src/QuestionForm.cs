@@ -418,6 +418,8 @@ namespace ValviTo
             Program.OnEdit(this, questionBindingSource, OnDataChanged);
             questionStatusBindingSource.DataSource = Program.DataCenter.QuestionStatusManager.GetAll();
             userBindingSource.DataSource = Program.DataCenter.UserManager.GetAll();
+            // The creator combo gets its own position over the list, so picking an executor leaves it.
+            creatorComboBox.DataSource = new BindingSource(userBindingSource.DataSource, null);
         }
 
         /// <summary>
@@ -577,6 +579,7 @@ namespace ValviTo
                     question = form.Question;
                 }
             }
+            form.Dispose();
             return question;
         }
 
@@ -595,6 +598,7 @@ namespace ValviTo
                     question = form.Question;
                 }
             }
+            form.Dispose();
             return question;
         }
 
@@ -604,6 +608,7 @@ namespace ValviTo
             form.ReadOnly = true;
             form.questionBindingSource.DataSource = question;
             form.ShowDialog();
+            form.Dispose();
         }
 
         /// <summary>
@@ -615,6 +620,7 @@ namespace ValviTo
             form.ReadOnly = false;
             form.questionBindingSource.DataSource = question;
             form.ShowDialog();
+            form.Dispose();
         }
     }
 }

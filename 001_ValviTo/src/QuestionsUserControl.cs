@@ -21,7 +21,8 @@ namespace ValviTo
         {
             InitializeComponent();
 
-            if (!this.DesignMode)
+            // DesignMode is not set yet in a constructor; the usage mode is.
+            if (LicenseManager.UsageMode == LicenseUsageMode.Runtime)
             {
                 this.userBindingSource          .DataSource = Program.DataCenter.UserManager          .GetAll();
                 this.questionStatusBindingSource.DataSource = Program.DataCenter.QuestionStatusManager.GetAll();

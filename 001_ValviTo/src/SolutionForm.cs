@@ -15,6 +15,8 @@ namespace ValviTo {
             // status, executor and creator combo boxes can map Ids to names.
             solutionStatusBindingSource.DataSource = Program.DataCenter.SolutionStatusManager.GetAll();
             userBindingSource.DataSource = Program.DataCenter.UserManager.GetAll();
+            // The creator combo gets its own position over the list, so picking an executor leaves it.
+            creatorComboBox.DataSource = new BindingSource(userBindingSource.DataSource, null);
         }
 
         /// <summary>
@@ -175,6 +177,7 @@ namespace ValviTo {
                 if (form.Solution.Id != null)
                     solution = form.Solution;
             }
+            form.Dispose();
             return solution;
         }
 
@@ -186,6 +189,7 @@ namespace ValviTo {
             form.ReadOnly = true;
             form.solutionBindingSource.DataSource = solution;
             form.ShowDialog();
+            form.Dispose();
         }
 
         /// <summary>
@@ -196,6 +200,7 @@ namespace ValviTo {
             form.ReadOnly = false;
             form.solutionBindingSource.DataSource = solution;
             form.ShowDialog();
+            form.Dispose();
         }
 
     }

@@ -55,7 +55,8 @@ namespace ValviTo
         {
             InitializeComponent();
 
-            if (!DesignMode)
+            // DesignMode is not set yet in a constructor; the usage mode is.
+            if (LicenseManager.UsageMode == LicenseUsageMode.Runtime)
             {
                 // 绑定任务执行者
                 userBindingSource.DataSource = Program.DataCenter.UserManager.GetAll();

@@ -79,6 +79,8 @@ namespace ValviTo
             // The user and importance lists are loaded before any task is bound so the combo boxes
             // can resolve the bound ids.
             this.userBindingSource.DataSource = Program.DataCenter.UserManager.GetAll();
+            // The creator combo gets its own position over the list, so picking an executor leaves it.
+            this.creatorComboBox.DataSource = new BindingSource(this.userBindingSource.DataSource, null);
             this.importanceBindingSource.DataSource = Program.DataCenter.ImportanceManager.GetAll();
         }
 
@@ -246,6 +248,7 @@ namespace ValviTo
             {
                 task = form.Task;
             }
+            form.Dispose();
             return task;
         }
 
@@ -260,6 +263,7 @@ namespace ValviTo
             {
                 task = form.Task;
             }
+            form.Dispose();
             return task;
         }
 
@@ -272,6 +276,7 @@ namespace ValviTo
             form._QuestionId = task.QuestionId;
             form.taskBindingSource.DataSource = task;
             form.ShowDialog();
+            form.Dispose();
         }
 
         public static void Modify(ITask task)
@@ -282,6 +287,7 @@ namespace ValviTo
             form._QuestionId = task.QuestionId;
             form.taskBindingSource.DataSource = task;
             form.ShowDialog();
+            form.Dispose();
         }
     }
 }

@@ -19,7 +19,8 @@ namespace ValviTo
         {
             InitializeComponent();
 
-            if (!this.DesignMode)
+            // DesignMode is not set yet in a constructor; the usage mode is.
+            if (LicenseManager.UsageMode == LicenseUsageMode.Runtime)
             {
                 // Loaded once; the lookup editors map ImportanceId and ExecutorId to Name through
                 // these lists.
