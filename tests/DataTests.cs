@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using ValviTo.Data;
 using ValviTo.Interface;
@@ -69,6 +70,8 @@ namespace ValviTo.Tests
             Assert.True(Data.QuestionManager.Save(question));
             Assert.Empty(Data.QuestionManager.GetUnfixed(project.Id));
             Assert.Single(Data.QuestionManager.GetAll(project.Id));
+            // No project lists nothing, as GetUnfixed does.
+            Assert.Empty(Data.QuestionManager.GetAll(null));
         }
 
         [Fact]
@@ -124,17 +127,22 @@ namespace ValviTo.Tests
 
             Data.FileManager.Delete(file);
             Assert.Empty(Data.FileManager.GetBySolutionId(solution.Id));
+            Assert.Empty(Data.FileManager.GetBySolutionId(null));
         }
 
         [Fact]
         public void ValuesComeBackAsSaved()
         {
-            // Quotes and non-ASCII text, a date to the second, and nulls.
+            // Quotes and non-ASCII text, a date to the second (saved under a culture with a
+            // calendar of its own), and nulls.
             IQuestion question = Data.QuestionManager.New();
             question.Name_Buffer = "O'Brien's Größe 问题";
             question.Analysis_Buffer = "It's fine";
             question.CreateDate = new DateTime(2026, 12, 13, 23, 59, 58);
-            Assert.True(Data.QuestionManager.Save(question));
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("th-TH");
+            try { Assert.True(Data.QuestionManager.Save(question)); }
+            finally { CultureInfo.CurrentCulture = culture; }
 
             IQuestion saved = Data.QuestionManager.GetById(question.Id);
             Assert.Equal("O'Brien's Größe 问题", saved.Name);

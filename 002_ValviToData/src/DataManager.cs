@@ -120,7 +120,7 @@ namespace ValviTo.Data {
             else
             {
                 result = "CONVERT(DATETIME, '" +
-                    value.Value.ToString("yyyy-MM-dd HH:mm:ss") + "', 102)";
+                    value.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "', 102)";
             }
 
             return result;

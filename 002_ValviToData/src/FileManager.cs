@@ -47,7 +47,11 @@ namespace ValviTo.Data {
         /// <returns></returns>
         public Collection<IFile> GetBySolutionId(Int32? solutionId)
         {
-            return Get("SELECT * FROM [File] WHERE SolutionId = " + solutionId.Value.ToString());
+            if (solutionId.HasValue)
+            {
+                return Get("SELECT * FROM [File] WHERE SolutionId = " + solutionId.Value.ToString());
+            }
+            return new Collection<IFile>();
         }
 
         /// <summary>

@@ -68,7 +68,11 @@ namespace ValviTo.Data {
         /// <returns></returns>
         public Collection<IQuestion> GetAll(Int32? projectId)
         {
-            return Get("SELECT * FROM Question WHERE ParentId IS NULL AND ProjectId = " + projectId.Value.ToString());
+            if (projectId.HasValue)
+            {
+                return Get("SELECT * FROM Question WHERE ParentId IS NULL AND ProjectId = " + projectId.Value.ToString());
+            }
+            return new Collection<IQuestion>();
         }
 
         /// <summary>
