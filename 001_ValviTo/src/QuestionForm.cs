@@ -538,7 +538,7 @@ namespace ValviTo
             {
                 // Parent and project are applied only when the opener supplied them, so an
                 // existing question keeps its own values.
-                if (_ParentId.HasValue && _ParentId.HasValue)
+                if (_ParentId.HasValue)
                 {
                     question.ParentId = _ParentId;
                 }

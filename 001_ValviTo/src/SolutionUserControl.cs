@@ -177,7 +177,7 @@ namespace ValviTo
             // is held until the new list is in place.
             solutionBindingSource.SuspendBinding();
 
-            if (_QuestionId.HasValue && _QuestionId.HasValue)
+            if (_QuestionId.HasValue)
             {
                 solutionBindingSource.DataSource = Program.DataCenter.SolutionManager.GetByQuestionId(_QuestionId);
             }

@@ -73,21 +73,21 @@ namespace ValviTo.Data
         {
             StringBuilder sqlString = new StringBuilder();
             sqlString.Append("SELECT * FROM Task");
-            if((questionId.HasValue && questionId.HasValue) || (solutionId.HasValue && solutionId.HasValue))
+            if(questionId.HasValue || solutionId.HasValue)
             {
                 sqlString.Append(" WHERE");
-                if (questionId.HasValue && questionId.HasValue)
+                if (questionId.HasValue)
                 {
                     sqlString.Append(" QuestionId = ");
                     sqlString.Append(questionId.Value);
                 }
 
-                if (questionId.HasValue && questionId.HasValue && solutionId.HasValue && solutionId.HasValue)
+                if (questionId.HasValue && solutionId.HasValue)
                 {
                     sqlString.Append(" AND");
                 }
 
-                if (solutionId.HasValue && solutionId.HasValue)
+                if (solutionId.HasValue)
                 {
                     sqlString.Append(" SolutionId = ");
                     sqlString.Append(solutionId.Value);
