@@ -5,11 +5,11 @@ set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
 
-[ -f 001_ValviTo/bin/Debug/net48/ValviTo.exe ] || dotnet build ValviTo.sln -v quiet -nologo
+[ -f ValviTo/bin/Debug/net48/ValviTo.exe ] || dotnet build ValviTo.sln -v quiet -nologo
 if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
-    nohup dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll ValviTo.db 002_ValviToData/ValviTo.sql > SqlServer.log 2>&1 &
+    nohup dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll ValviTo.db ValviTo.Data/ValviTo.sql > SqlServer.log 2>&1 &
     until (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; do sleep 0.2; done
 fi
 display=()
 [ -n "${DISPLAY:-}" ] || display=(xvfb-run -a)
-exec "${display[@]}" mono 001_ValviTo/bin/Debug/net48/ValviTo.exe
+exec "${display[@]}" mono ValviTo/bin/Debug/net48/ValviTo.exe

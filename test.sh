@@ -12,7 +12,7 @@ if (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
     exit 1
 fi
 database_dir=$(mktemp -d)
-dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll "$database_dir/ValviTo.db" 002_ValviToData/ValviTo.sql &
+dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll "$database_dir/ValviTo.db" ValviTo.Data/ValviTo.sql &
 server=$!
 trap 'kill $server; rm -rf "$database_dir"' EXIT
 until (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; do sleep 0.2; done
